@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public static class SaveManager
+{
+		public static void LoadData()
+		{
+				Profile.setInt("AudioEnabled", PlayerPrefs.GetInt("AudioEnabled"));
+		}
+}
